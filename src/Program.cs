@@ -22,8 +22,7 @@ namespace AppSimplifica
         [STAThread]
         static void Main()
         {
-            // Any exception thrown while the splash screen runs is swallowed here, so the process
-            // exits silently with no message.
+            // Any exception thrown while the splash screen runs is shown in a message box.
             try
             {
                 Application.EnableVisualStyles();
@@ -34,8 +33,9 @@ namespace AppSimplifica
                 fSplashScreen = new SplashScreen(false);
                 Application.Run(fSplashScreen);
             }
-            catch
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         public static ModelVerificarCnxInternet modelVerificarCnxInternet = new ModelVerificarCnxInternet();

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace AppSimplifica
+{
+    public class GridViewGDB : Form
+    {
+    }
+}

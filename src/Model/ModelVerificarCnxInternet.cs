@@ -1,0 +1,6 @@
+namespace AppSimplifica.Model
+{
+    public class ModelVerificarCnxInternet
+    {
+    }
+}
