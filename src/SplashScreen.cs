@@ -10,7 +10,6 @@ namespace AppSimplifica
         public SplashScreen(bool soloMostrar)
         {
             Text = "AppSimplifica";
-            StartPosition = FormStartPosition.CenterScreen;
             Controls.Add(new Label { Text = Text, Dock = DockStyle.Fill });
             if (soloMostrar)
             {
