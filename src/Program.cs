@@ -22,7 +22,8 @@ namespace AppSimplifica
         [STAThread]
         static void Main()
         {
-            // Any exception thrown while the splash screen runs is shown in a message box.
+            // Any exception thrown while the splash screen runs is shown in a message box, and the
+            // process exits with code 1.
             try
             {
                 Application.EnableVisualStyles();
@@ -35,6 +36,7 @@ namespace AppSimplifica
             }
             catch (Exception ex)
             {
+                Environment.ExitCode = 1;
                 MessageBox.Show(ex.Message);
             }
         }
